@@ -1,0 +1,11 @@
+namespace BrilaLix.hyperDroid.ClientCommon
+{
+    #region Enums
+    enum SnailMode
+    {
+        NoSnail,
+        VtxDisabled,
+        NoVtxSupport
+    }
+    #endregion
+}
