@@ -1,0 +1,8 @@
+namespace BrilaLix.ClientInstaller.Common
+{
+    enum CheckBoxType
+    {
+        White,
+        Gray
+    }
+}
